@@ -116,7 +116,7 @@ namespace DevExpress.XtraLayout
                 }
             }
 
-            int indent = Root.EnableIndentsWithoutBorders == DefaultBoolean.True ? Indent : 0;
+            int indent = RootIndent();
             foreach (LayoutControlItem item in Root.Items.OfType<LayoutControlItem>().Where(i => i.Control != null))
             {
                 int top = Shift(item.Location.Y);
@@ -133,12 +133,17 @@ namespace DevExpress.XtraLayout
             base.OnPaint(e);
             if (Root == null)
                 return;
-            int indent = Root.EnableIndentsWithoutBorders == DefaultBoolean.True ? Indent : 0;
+            int indent = RootIndent();
             foreach (SimpleSeparator separator in Root.Items.OfType<SimpleSeparator>().Where(i => i.Visibility != LayoutVisibility.Never))
             {
                 int y = indent + Shift(separator.Location.Y) + separator.Size.Height / 2;
                 e.Graphics.DrawLine(SystemPens.ControlDark, indent + separator.Location.X, y, indent + separator.Location.X + separator.Size.Width, y);
             }
+        }
+
+        private int RootIndent()
+        {
+            return Root.EnableIndentsWithoutBorders == DefaultBoolean.True ? Indent : 0;
         }
 
         private static int ItemBottom(BaseLayoutItem item)
