@@ -49,9 +49,10 @@ namespace SEPAConvGen2
                 nodeDocument.AppendChild(this.CreatePain(doc, txtPayments));
 
                 // UTF8Encoding(false) writes the file without a byte-order mark.
-                StreamWriter writer = new StreamWriter(xmlFileName, false, new UTF8Encoding(false));
-                doc.Save(writer);
-                writer.Close();
+                using (StreamWriter writer = new StreamWriter(xmlFileName, false, new UTF8Encoding(false)))
+                {
+                    doc.Save(writer);
+                }
 
                 // Deletion happens only after the XML has been saved and the writer closed, so an
                 // exception while building or writing keeps the source file.
@@ -244,10 +245,13 @@ namespace SEPAConvGen2
                     XmlNode nodeChrgsAcctId = doc.CreateNode(XmlNodeType.Element, "Id", string.Empty);
                     nodeChrgsAcct.AppendChild(nodeChrgsAcctId);
 
-                    nodeChrgBr = doc.CreateNode(XmlNodeType.Element, "BBAN", string.Empty);
+                    XmlNode nodeChrgsAcctOthr = doc.CreateNode(XmlNodeType.Element, "Othr", string.Empty);
+                    nodeChrgsAcctId.AppendChild(nodeChrgsAcctOthr);
+
+                    nodeChrgBr = doc.CreateNode(XmlNodeType.Element, "Id", string.Empty);
                     string cleanBBANBeneficiary = Regex.Replace(dataRecord.TxtDataRecord06.BBANBeneficiary, "[^a-zA-Z0-9]", string.Empty);
                     nodeChrgBr.InnerText = cleanBBANBeneficiary;
-                    nodeChrgsAcctId.AppendChild(nodeChrgBr);
+                    nodeChrgsAcctOthr.AppendChild(nodeChrgBr);
                 }
 
                 nodePmtInf.AppendChild(this.CreateCreditTransferTransactionInformationNode(doc, dataRecord));
@@ -315,10 +319,13 @@ namespace SEPAConvGen2
                 XmlNode nodeChrgsAcctId = doc.CreateNode(XmlNodeType.Element, "Id", string.Empty);
                 nodeChrgsAcct.AppendChild(nodeChrgsAcctId);
 
-                nodeChrgBr = doc.CreateNode(XmlNodeType.Element, "BBAN", string.Empty);
+                XmlNode nodeChrgsAcctOthr = doc.CreateNode(XmlNodeType.Element, "Othr", string.Empty);
+                nodeChrgsAcctId.AppendChild(nodeChrgsAcctOthr);
+
+                nodeChrgBr = doc.CreateNode(XmlNodeType.Element, "Id", string.Empty);
                 string cleanBBANBeneficiary = Regex.Replace(dataRecord.TxtDataRecord06.BBANBeneficiary, "[^a-zA-Z0-9]", string.Empty);
                 nodeChrgBr.InnerText = cleanBBANBeneficiary;
-                nodeChrgsAcctId.AppendChild(nodeChrgBr);
+                nodeChrgsAcctOthr.AppendChild(nodeChrgBr);
             }
 
             // Every record's transaction goes under the one PmtInf, in file order.
@@ -457,9 +464,7 @@ namespace SEPAConvGen2
                 XmlNode nodeClrSysMmbId = doc.CreateNode(XmlNodeType.Element, "ClrSysMmbId", string.Empty);
                 nodeFinInstnId.AppendChild(nodeClrSysMmbId);
 
-                XmlNode nodeId = doc.CreateNode(XmlNodeType.Element, "Id", string.Empty);
-                // With only a clearing code, it is written as ClrSysMmbId/Id; the combined branch
-                // below writes the same value as ClrSysMmbId/MmbId.
+                XmlNode nodeId = doc.CreateNode(XmlNodeType.Element, "MmbId", string.Empty);
                 nodeId.InnerText = ClearingCode;
                 nodeClrSysMmbId.AppendChild(nodeId);
             }

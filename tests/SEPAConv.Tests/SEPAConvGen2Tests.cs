@@ -57,6 +57,9 @@ namespace SEPAConv.Tests
             // BEN charges go to the creditor (with the charges account), OUR to the debtor; the
             // combined payment takes the first order's.
             Assert.Equal(paymentIds.Length == 1 ? new[] { "CRED" } : new[] { "CRED", "DEBT" }, pain.Descendants(pain.Name.Namespace + "ChrgBr").Select(c => c.Value));
+            Assert.Equal(new[] { "BE71096123456769" }, pain.Descendants(pain.Name.Namespace + "ChrgsAcct").Select(a => a.Element(pain.Name.Namespace + "Id").Element(pain.Name.Namespace + "Othr").Value));
+            // The second order's bank is given by its clearing code alone.
+            Assert.Equal(new[] { "BEBRU0001" }, pain.Descendants(pain.Name.Namespace + "ClrSysMmbId").Select(c => c.Element(pain.Name.Namespace + "MmbId").Value));
             // A +++ reference becomes a structured SCOR reference, a message an unstructured one.
             Assert.Equal(new[] { "090933755493" }, pain.Descendants(pain.Name.Namespace + "Ref").Select(r => r.Value));
             Assert.Equal(new[] { "Invoice 2 of December" }, pain.Descendants(pain.Name.Namespace + "Ustrd").Select(u => u.Value));
