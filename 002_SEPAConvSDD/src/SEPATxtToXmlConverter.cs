@@ -78,7 +78,7 @@ namespace SEPAConvSDD
             AddNode(doc, nodePmtInf, "ChrgBr", "SLEV");
 
             XmlNode nodeOthr = AddNode(doc, AddNode(doc, AddNode(doc, AddNode(doc, nodePmtInf, "CdtrSchmeId", null), "Id", null), "PrvtId", null), "Othr", null);
-            AddNode(doc, nodeOthr, "Id", header.CreditorIdentificationNumber);
+            AddNode(doc, nodeOthr, "Id", header.CreditorIdentification);
             AddNode(doc, AddNode(doc, nodeOthr, "SchmeNm", null), "Prtry", "SEPA");
 
             foreach (TxtDataRecord dataRecord in typeDataRecords.DataRecords)

@@ -91,7 +91,7 @@ namespace SEPAConvSDD
             hulpstr = txtline.Substring(62, 6);
             RequestedCollectionDate = hulpstr.Trim();
 
-            hulpstr = txtline.Substring(128, 20);
+            hulpstr = txtline.Substring(68, 20);
             CreditorIdentification = hulpstr.Trim();
             
             hulpstr = txtline.Substring(128, 70);

@@ -149,6 +149,7 @@ namespace SEPAConvSDD
             report.DataSource = list;
             report.CreateDocument();
             report.ShowPreviewDialog();
+            report.Dispose();
             // The window closes only after the modal preview returns, as the label on the form
             // announces.
             this.Close();

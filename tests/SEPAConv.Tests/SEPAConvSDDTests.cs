@@ -43,7 +43,7 @@ namespace SEPAConv.Tests
             Assert.Equal("CORE", pmtInf.Element(ns + "PmtTpInf").Element(ns + "LclInstrm").Value);
             Assert.Equal("RCUR", pmtInf.Element(ns + "PmtTpInf").Element(ns + "SeqTp").Value);
             Assert.Equal("2026-12-20", pmtInf.Element(ns + "ReqdColltnDt").Value);
-            Assert.Equal("BE00ZZZ0123", pmtInf.Element(ns + "CdtrSchmeId").Descendants(ns + "Id").Last().Value);
+            Assert.Equal("BE68ZZZ0123456789", pmtInf.Element(ns + "CdtrSchmeId").Descendants(ns + "Id").Last().Value);
             Assert.Equal(new[] { "25.50", "7.00" }, pmtInf.Descendants(ns + "InstdAmt").Select(a => a.Value));
             Assert.Equal(new[] { "MANDATE-2", "MANDATE-5" }, pmtInf.Descendants(ns + "MndtId").Select(m => m.Value));
 
