@@ -640,13 +640,13 @@ namespace SEPAConvGen2
             else
             {
                 // No reference for the EndToEndID so the messages are used as Ustrd field.
-                string ustrc = string.Format("{0}{1}{2}{3}", dataRecord.TxtDataRecord07.MessageLine1ForBeneficiary, dataRecord.TxtDataRecord08.MessageLine2ForBeneficiary, dataRecord.TxtDataRecord08.MessageLine3ForBeneficiary, dataRecord.TxtDataRecord08.MessageLine4ForBeneficiary);
+                string ustrd = string.Format("{0}{1}{2}{3}", dataRecord.TxtDataRecord07.MessageLine1ForBeneficiary, dataRecord.TxtDataRecord08.MessageLine2ForBeneficiary, dataRecord.TxtDataRecord08.MessageLine3ForBeneficiary, dataRecord.TxtDataRecord08.MessageLine4ForBeneficiary);
                 // The four message lines are joined with no separator, so a word split across two
                 // lines stays joined.
-                if (!string.IsNullOrEmpty(ustrc))
+                if (!string.IsNullOrEmpty(ustrd))
                 {
                     XmlNode nodeUstrd = doc.CreateNode(XmlNodeType.Element, "Ustrd", string.Empty);
-                    nodeUstrd.InnerText = ustrc;
+                    nodeUstrd.InnerText = ustrd;
                     nodeRmtInf.AppendChild(nodeUstrd);
                 }
                 else
